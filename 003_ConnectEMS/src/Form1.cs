@@ -50,6 +50,7 @@ namespace ConnectEMS
         public Form1()
         {
             InitializeComponent();
+            textURL.Text = Environment.GetEnvironmentVariable("EMS_URL") ?? textURL.Text;
 
             // Clone機能期限切れの確認
             DateTime dtNow = DateTime.Now;
