@@ -15,8 +15,8 @@ namespace Tests
         }
 
         /// <summary>Runs <paramref name="act"/>, answering every message box it shows with
-        /// <paramref name="answer"/>; returns the texts of those boxes.</summary>
-        public static List<string> Answering(DialogResult answer, Action act)
+        /// <paramref name="answer"/>; returns the texts of those boxes, which act also sees.</summary>
+        public static List<string> Answering(DialogResult answer, Action<List<string>> act)
         {
             List<string> seen = new List<string>();
             Timer timer = new Timer { Interval = 50 };
@@ -31,7 +31,7 @@ namespace Tests
                 }
             };
             timer.Start();
-            try { act(); }
+            try { act(seen); }
             finally { timer.Stop(); timer.Dispose(); }
             return seen;
         }
