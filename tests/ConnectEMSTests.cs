@@ -279,6 +279,8 @@ namespace Tests
         public void ContactServerSettingsAskBeforeDeleting(string key, bool cancel)
         {
             string ini = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Sybelix", "MDrafLT", "CONTACT_SERVER.INI");
+            string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Sybelix");
+            bool created = !Directory.Exists(folder);
             Directory.CreateDirectory(Path.GetDirectoryName(ini));
             File.WriteAllText(ini, "SERVER=127.0.0.1");
             Process process = Exe.Start();
@@ -295,6 +297,7 @@ namespace Tests
             {
                 Exe.Stop(process);
                 File.Delete(ini);
+                if (created) Directory.Delete(folder, true);
             }
         }
 

@@ -43,6 +43,9 @@ namespace Tests
                 if (execPath != null && execPath.StartsWith(Path.GetTempPath())) Directory.Delete(execPath, true);
                 Registry.LocalMachine.DeleteSubKeyTree(@"Software\Sybelix\MDrafLT\" + version, false);
             }
+            foreach (string parent in new[] { @"Software\Sybelix\MDrafLT", @"Software\Sybelix" })
+                using (RegistryKey key = Registry.LocalMachine.OpenSubKey(parent))
+                    if (key != null && key.SubKeyCount == 0 && key.ValueCount == 0) Registry.LocalMachine.DeleteSubKey(parent);
         }
 
         /// <summary>Runs a process under the given name (a copy of sleep) until disposed.</summary>
