@@ -166,7 +166,7 @@ namespace Tests
         [InlineData("1", "MDLT2025C", "御購入されたライセンスはM-Draf LT 2026用ではありません。")]
         public void RegisterRefusesOtherLicences(string licenseType, string feature, string message)
         {
-            string execPath = Machine.Install("2026");
+            Machine.Install("2026");
             Form1 form = OpenWithTyped(Paid(licenseType, feature));
             List<string> seen = Ui.Answering(DialogResult.OK, s => Button(form, "btnActivate").PerformClick());
             Assert.StartsWith(message, Assert.Single(seen));

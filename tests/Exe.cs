@@ -15,7 +15,6 @@ namespace Tests
             before = Windows();
             ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ConnectEMS.exe") + "\"");
             info.UseShellExecute = false;
-            info.EnvironmentVariables["MONO_IOMAP"] = "all";
             return Process.Start(info);
         }
 

@@ -214,33 +214,38 @@ int fenrotia_licensing_attr_new(attr **out)
     return SUCCESS;
 }
 
-int fenrotia_licensing_attr_set(attr *a, const char *key, const char *value)
+static int attr_check(const attr *a, const char *key, const void *value)
 {
     if (!a) return CALLING_ERROR;
     if (!key || !*key) return INVALID_ATTR_KEY;
-    if (!value) return INVALID_ATTR_VALUE;
-    attr_remove(a, key);
-    attr_append(a, key, value, NULL);
-    return SUCCESS;
+    return value ? SUCCESS : INVALID_ATTR_VALUE;
+}
+
+int fenrotia_licensing_attr_set(attr *a, const char *key, const char *value)
+{
+    int code = attr_check(a, key, value);
+    if (code == SUCCESS) {
+        attr_remove(a, key);
+        attr_append(a, key, value, NULL);
+    }
+    return code;
 }
 
 int fenrotia_licensing_attr_set_object(attr *a, const char *key, const attr *object)
 {
-    if (!a) return CALLING_ERROR;
-    if (!key || !*key) return INVALID_ATTR_KEY;
-    if (!object) return INVALID_ATTR_VALUE;
-    attr_remove(a, key);
-    attr_append(a, key, NULL, object);
-    return SUCCESS;
+    int code = attr_check(a, key, object);
+    if (code == SUCCESS) {
+        attr_remove(a, key);
+        attr_append(a, key, NULL, object);
+    }
+    return code;
 }
 
 int fenrotia_licensing_attr_add_object(attr *a, const char *key, const attr *object)
 {
-    if (!a) return CALLING_ERROR;
-    if (!key || !*key) return INVALID_ATTR_KEY;
-    if (!object) return INVALID_ATTR_VALUE;
-    attr_append(a, key, NULL, object);
-    return SUCCESS;
+    int code = attr_check(a, key, object);
+    if (code == SUCCESS) attr_append(a, key, NULL, object);
+    return code;
 }
 
 int fenrotia_licensing_attr_delete(attr *a)
