@@ -158,6 +158,7 @@ namespace Tests
             string log = string.Join("", Logs().Select(f => File.ReadAllText(f.FullName)));
             Assert.Contains("EID：" + new string('*', 32) + eid.Substring(32), log);
             Assert.DoesNotContain(eid, log);
+            Assert.Matches(@"(?m)^\d{4}/\d\d/\d\d \d\d:\d\d:\d\d ErrorMessage：\S", log);
         }
 
         [Theory]
@@ -178,7 +179,8 @@ namespace Tests
         [Fact]
         public void RegisterWithUnpaidIdShowsEmsMessage()
         {
-            Machine.Install("2026", Guid.NewGuid().ToString());
+            string ceid = Guid.NewGuid().ToString();
+            Machine.Install("2026", ceid);
             List<string> seen = Ui.Answering(DialogResult.OK, s =>
             {
                 using (Form1 form = Open())
@@ -189,6 +191,10 @@ namespace Tests
             });
             Assert.StartsWith("EMSサーバーでライセンスを確認できなかったため、登録を中止しました。", seen.Last());
             Assert.False(File.Exists(Written));
+            // At load the CEID is checked before it fills the field, and its failure names it too.
+            IEnumerable<string> eidLines = Logs().SelectMany(f => File.ReadAllLines(f.FullName)).Where(l => l.Contains("EID："));
+            Assert.NotEmpty(eidLines);
+            Assert.All(eidLines, l => Assert.EndsWith("EID：" + new string('*', 32) + ceid.Substring(32), l));
         }
 
         [Fact]

@@ -310,8 +310,8 @@ namespace ConnectEMS
                 // one file. The folder is created on first use, and the EID is masked before
                 // writing.
                 String logFileName = fp + @"\License_Error_Cld_" + timestamp.ToString("yyyyMMddHHmmss") + ".log";
-                System.IO.File.AppendAllText(logFileName, timestamp.ToString("yyyy/MM/dd HH:mm:ss EID：") + maskEID(textEID.Text) + Environment.NewLine);
-                System.IO.File.AppendAllText(logFileName, timestamp.ToString("yyyy/MM/dd HH:mm:ss ErrorMessage：") + ex.Message + Environment.NewLine);
+                System.IO.File.AppendAllText(logFileName, timestamp.ToString("yyyy/MM/dd HH:mm:ss EID：") + maskEID(eid) + Environment.NewLine);
+                System.IO.File.AppendAllText(logFileName, timestamp.ToString("yyyy/MM/dd HH:mm:ss 'ErrorMessage：'") + ex.Message + Environment.NewLine);
                 Console.WriteLine("{0} ", ex.Message);
             }
             return (false);
@@ -541,7 +541,7 @@ namespace ConnectEMS
 
                 String logFileName = fp + @"\License_Error_Cld_" + timestamp.ToString("yyyyMMddHHmmss") + ".log";
                 System.IO.File.AppendAllText(logFileName, timestamp.ToString("yyyy/MM/dd HH:mm:ss EID：") + maskEID(textEID.Text) + Environment.NewLine);
-                System.IO.File.AppendAllText(logFileName, timestamp.ToString("yyyy/MM/dd HH:mm:ss ErrorMessage：") + ex.Message + Environment.NewLine);
+                System.IO.File.AppendAllText(logFileName, timestamp.ToString("yyyy/MM/dd HH:mm:ss 'ErrorMessage：'") + ex.Message + Environment.NewLine);
                 Console.WriteLine("{0} ", ex.Message);
 
                 MessageBox.Show("EMSサーバーでライセンスを確認できなかったため、登録を中止しました。\n" +
@@ -668,7 +668,7 @@ namespace ConnectEMS
 
                     String logFileName = fp + @"\License_Error_Cld_" + timestamp.ToString("yyyyMMddHHmmss") + ".log";
                     System.IO.File.AppendAllText(logFileName, timestamp.ToString("yyyy/MM/dd HH:mm:ss EID：") + maskEID(textEID.Text) + Environment.NewLine);
-                    System.IO.File.AppendAllText(logFileName, timestamp.ToString("yyyy/MM/dd HH:mm:ss ErrorMessage：") + ex.Message + Environment.NewLine);
+                    System.IO.File.AppendAllText(logFileName, timestamp.ToString("yyyy/MM/dd HH:mm:ss 'ErrorMessage：'") + ex.Message + Environment.NewLine);
 
                     MessageBox.Show("EMSサーバーに接続できません。ネットワーク環境をご確認ください。\n" +
                                     "本プログラムを終了します。",
