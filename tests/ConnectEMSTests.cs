@@ -104,13 +104,28 @@ namespace Tests
         }
 
         [Fact]
-        public void CadWindowGivesWarning()
+        public void CadWindowGivesWarningAndStopsTheOperation()
         {
+            string eid = Paid("1", "MDLT2026C");
+            Machine.Install("2026", eid);
             using (Machine.XWindow("MD05LTMainClass"))
             {
-                List<string> seen = Ui.Answering(DialogResult.OK, s => Open().Dispose());
-                Assert.StartsWith("M-Draf LT が起動しているため、ライセンス操作を中止しました。", seen.First());
+                Form1 loaded = null;
+                List<string> seen = Ui.Answering(DialogResult.OK, s => loaded = Open());
+                Assert.StartsWith("M-Draf LT が起動しているため、ライセンス操作を中止しました。", Assert.Single(seen));
+                Assert.Equal("", Text(loaded, "textEID").Text);
+                loaded.Dispose();
+                // Takes the quit that Application.Exit posted, which would end the next message box.
+                Application.DoEvents();
             }
+            using (Form1 form = Open())
+            {
+                List<string> seen;
+                using (Machine.XWindow("MD05LTMainClass"))
+                    seen = Ui.Answering(DialogResult.OK, s => Button(form, "btnRevoke").PerformClick());
+                Assert.StartsWith("M-Draf LT が起動しているため、ライセンス操作を中止しました。", Assert.Single(seen));
+            }
+            Assert.Equal(eid, Machine.Value("2026", "CEID"));
         }
 
         [Fact]

@@ -26,10 +26,10 @@ namespace ConnectEMS
         [DllImport("user32.dll", EntryPoint = "FindWindow", CharSet = System.Runtime.InteropServices.CharSet.Auto, SetLastError = true)]
         public static extern IntPtr FindWindow(string lpClassName, string lpWindowName);
 
-        private void existSpirit()
+        private bool existSpirit()
         {
             // The CAD application is detected by its main window class name. The license operation
-            // is abandoned while such a window exists.
+            // is abandoned while such a window exists: true tells the caller to return at once.
             if (FindWindow("MD05LTMainClass", null) != System.IntPtr.Zero)
             {
                 MessageBox.Show("M-Draf LT が起動しているため、ライセンス操作を中止しました。\n" +
@@ -37,7 +37,9 @@ namespace ConnectEMS
                                     System.Windows.Forms.MessageBoxButtons.OK,
                                          System.Windows.Forms.MessageBoxIcon.Warning);
                 Application.Exit();   // 終了
+                return true;
             }
+            return false;
         }
         #endregion
 
@@ -322,7 +324,7 @@ namespace ConnectEMS
         // ライセンス認証
         private void Form1_Load(object sender, EventArgs e)
         {
-            existSpirit();
+            if (existSpirit()) return;
 
             // Close runs inside Load, so the method must return right away to skip the version
             // scan.
@@ -415,7 +417,7 @@ namespace ConnectEMS
 
         private void btnRegist_Click(object sender, EventArgs e)
         {
-            existSpirit();
+            if (existSpirit()) return;
             // Basic認証キー
             String key_Id = "eId";              // Basic認証ユーザID：使用方法はEMSの開発ガイや運用マニュアルなどを参照
             String key_Parameter = textEID.Text;      // Basic認証パスワード：使用方法はEMSの開発ガイドや運用マニュアルなどを参照
@@ -591,7 +593,7 @@ namespace ConnectEMS
         }
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            existSpirit();
+            if (existSpirit()) return;
 
             // Process names are given without ".exe". Both the 64-bit and the 32-bit executable
             // names are checked.
