@@ -154,8 +154,9 @@ namespace ConnectEMS
             string sLine = string.Empty;
             sLine = sr.ReadLine();
             // The first line must be "CEID=" followed by at least one character. For "CEID=X123",
-            // eid becomes "X123". A bare "CEID=" returns false and leaves eid unchanged.
-            if (sLine.Length <= "CEID=".Length)
+            // eid becomes "X123". An empty file or a bare "CEID=" returns false and leaves eid
+            // unchanged.
+            if (sLine == null || sLine.Length <= "CEID=".Length)
             {
                 sr.Close();
                 return false;
