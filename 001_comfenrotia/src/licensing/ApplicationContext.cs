@@ -114,10 +114,10 @@ namespace com.fenrotia.licensing
 		{
 			IntPtr receipt = new IntPtr();
 
-			IntPtr objRecipient = IntPtr.Zero;
+			IntPtr objAttr = IntPtr.Zero;
 			if (attribute != null)
 			{
-				objRecipient = attribute.getNativePointerReference();
+				objAttr = attribute.getNativePointerReference();
 			}
 
 			// A null scope or action becomes a null pointer. Both buffers are freed right after
@@ -125,7 +125,7 @@ namespace com.fenrotia.licensing
 			IntPtr destScopeBuffer = CustomUTF8Marshal.stringToByteBuffer(scope);
 			IntPtr actionBuffer = CustomUTF8Marshal.stringToByteBuffer(action);
 
-			int returnCodeLicensingTransfer = LicensingAPI.getInstance().native_fenrotia_licensing_transfer(nativeAppContext, actionBuffer, destScopeBuffer, objRecipient, recipient, ref receipt);
+			int returnCodeLicensingTransfer = LicensingAPI.getInstance().native_fenrotia_licensing_transfer(nativeAppContext, actionBuffer, destScopeBuffer, objAttr, recipient, ref receipt);
 
 			Marshal.FreeHGlobal(destScopeBuffer);
 			Marshal.FreeHGlobal(actionBuffer);
@@ -195,12 +195,12 @@ namespace com.fenrotia.licensing
 		{
 			IntPtr result = new IntPtr();
 
-			IntPtr destScopeBuffer = CustomUTF8Marshal.stringToByteBuffer(uninstallData);
+			IntPtr uninstallDataBuffer = CustomUTF8Marshal.stringToByteBuffer(uninstallData);
 
-			int returnCodeLicensingUninstall = LicensingAPI.getInstance().native_fenrotia_licensing_uninstall(nativeAppContext, destScopeBuffer, ref result);
+			int returnCodeLicensingUninstall = LicensingAPI.getInstance().native_fenrotia_licensing_uninstall(nativeAppContext, uninstallDataBuffer, ref result);
 
 			// Freed before the status check, so the failure path releases it as well.
-			Marshal.FreeHGlobal(destScopeBuffer);
+			Marshal.FreeHGlobal(uninstallDataBuffer);
 
 			if (returnCodeLicensingUninstall != 0)
 			{
@@ -276,7 +276,7 @@ namespace com.fenrotia.licensing
 			// used if that lookup fails.
 			string query = "<sentinelQuery query=\"lastStatusInfo\" version=\"1.0\"/>";
 			IntPtr result = new IntPtr();
-			IntPtr strScopeBuffer = CustomUTF8Marshal.stringToByteBuffer("<sentinelScope/>");
+			IntPtr strScopeBuffer = CustomUTF8Marshal.stringToByteBuffer(LicensingConstants.FENROTIA_QUERY_SCOPE_NONE);
 
 			int returnCodeLicensingGetInfo = LicensingAPI.getInstance().native_fenrotia_licensing_get_info(nativeAppContext, strScopeBuffer, query, ref result);
 

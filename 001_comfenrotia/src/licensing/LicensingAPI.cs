@@ -36,38 +36,30 @@ namespace com.fenrotia.licensing
 		{
 			// A new interface object is created on every call; each caller uses it for a single
 			// native call.
-			NativeLibraryInterface ctx;
 			if (IsNonWindows)
 			{
-				NativeLibraryInterface n;
 				// A 4-byte pointer selects the 32-bit bindings; any other pointer size selects the
 				// 64-bit ones.
 				if (IntPtr.Size != 4)
 				{
-					n = new NonWinNativeMethods64.NativeLibraryInterface64();
-					ctx = n;
+					return new NonWinNativeMethods64.NativeLibraryInterface64();
 				}
 				else
 				{
-					n = new NonWinNativeMethods32.NativeLibraryInterface32();
-					ctx = n;
+					return new NonWinNativeMethods32.NativeLibraryInterface32();
 				}
 			}
 			else
 			{
-				NativeLibraryInterface n;
 				if (IntPtr.Size != 4)
 				{
-					n = new NativeMethods64.NativeLibraryInterface64();
-					ctx = n;
+					return new NativeMethods64.NativeLibraryInterface64();
 				}
 				else
 				{
-					n = new NativeMethods32.NativeLibraryInterface32();
-					ctx = n;
+					return new NativeMethods32.NativeLibraryInterface32();
 				}
 			}
-			return ctx;
 		}
 
 		/// <summary>
