@@ -54,8 +54,7 @@ internal static class BrineVex
     /// <returns>返回转换结果。</returns>
     public static string ByteToIntString(byte[] bytes)
     {
-        string[] ss1 = Array.ConvertAll(bytes, new System.Converter<byte, string>(ByteToIntStr));
-        return string.Join(",", ss1);
+        return string.Join(",", Array.ConvertAll(bytes, new System.Converter<byte, string>(ByteToIntStr)));
     }
     #endregion
     #endregion
