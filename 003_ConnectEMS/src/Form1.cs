@@ -145,14 +145,13 @@ namespace ConnectEMS
             return new string('*', eid.Length - 4) + eid.Substring(eid.Length - 4);
         }
 
-        private bool getEIDfromlisenceReg(ref string eid, RegistryKey regkey)
+        private bool getEIDfromLicenseReg(ref string eid, RegistryKey regkey)
         {
             Encoding _sjisEncoding = System.Text.Encoding.GetEncoding("Shift_JIS");
             String LicenceInfoFileName = (String)regkey.GetValue("ExecPath") + "\\licenseREG";
             if (!System.IO.File.Exists(LicenceInfoFileName)) return false;
             System.IO.StreamReader sr = new System.IO.StreamReader(LicenceInfoFileName, _sjisEncoding);
-            string sLine = string.Empty;
-            sLine = sr.ReadLine();
+            string sLine = sr.ReadLine();
             // The first line must be "CEID=" followed by at least one character. For "CEID=X123",
             // eid becomes "X123". An empty file or a bare "CEID=" returns false and leaves eid
             // unchanged.
@@ -422,7 +421,6 @@ namespace ConnectEMS
             // Basic認証キー
             String key_Id = "eId";              // Basic認証ユーザID：使用方法はEMSの開発ガイや運用マニュアルなどを参照
             String key_Parameter = textEID.Text;      // Basic認証パスワード：使用方法はEMSの開発ガイドや運用マニュアルなどを参照
-            String strURL = textURL.Text + "entitlements/eId=" + textEID.Text;
 
             RestClient client;
             RestRequest request;
